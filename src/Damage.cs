@@ -1,0 +1,34 @@
+using System;
+using UnityEngine;
+
+[Serializable]public class Damage : MonoBehaviour
+{	public int damage = 10;
+	public float damageTimer;
+	public Health healthScript;
+	public GameObject player;
+	public GameObject Deathcamera;
+	public GameObject ZombiPasif;
+	public void Start()
+	{	Deathcamera.SetActive (false);
+	}
+	/// <summary>
+	/// Any health at or below zero hides the player, shows the death camera and disables the enemy.
+	/// </summary>
+	public void Update()
+	{	if(!(healthScript.healthPoints > 0))
+		{	player.SetActive(false);
+			Deathcamera.SetActive (true);
+			ZombiPasif.SetActive (false);
+		}
+	}
+	/// <summary>
+	/// Subtracts the full damage every physics step while the collider stays inside the trigger, so
+	/// drain rate follows the fixed timestep.
+	/// </summary>
+	public void OnTriggerStay(Collider other)
+	{	if(other.tag == "Player")healthScript.healthPoints = healthScript.healthPoints - damage; 
+	}
+	public	void Main()
+	{
+	}
+}
