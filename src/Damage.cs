@@ -22,11 +22,10 @@ using UnityEngine;
 		}
 	}
 	/// <summary>
-	/// Subtracts the full damage every physics step while the collider stays inside the trigger, so
-	/// drain rate follows the fixed timestep.
+	/// Subtracts damage per second while the player stays inside the trigger.
 	/// </summary>
 	public void OnTriggerStay(Collider other)
-	{	if(other.tag == "Player")healthScript.healthPoints = healthScript.healthPoints - damage; 
+	{	if(other.tag == "Player")healthScript.healthPoints = healthScript.healthPoints - damage * Time.deltaTime; 
 	}
 	public	void Main()
 	{

@@ -20,14 +20,15 @@ public class Tests
 	[Fact]
 	public void EnemyKillsPlayer()
 	{	Health health = new Health();
-		health.healthPoints = 10;
+		health.healthPoints = 5;
 		Damage damage = Program.Wire(health);
 		Collider other = new Collider();
 		other.tag = "Enemy";
+		Time.deltaTime = 0.5f;
 		damage.Start();
 		damage.OnTriggerStay(other);
 		damage.Update();
-		Assert.Equal(10, health.healthPoints);
+		Assert.Equal(5, health.healthPoints);
 		Assert.True(damage.player.activeSelf);
 		Assert.False(damage.Deathcamera.activeSelf);
 		other.tag = "Player";
