@@ -6,8 +6,7 @@ using UnityEngine;
 	public float healtRegen;
 	public bool healthRegenEnabled = true;
 	public void Update()
-	{	Boolean regenOn = true;
-		if(healthRegenEnabled == regenOn)
+	{	if(healthRegenEnabled)
 		{	if(!(healthPoints >= 200))healthPoints += (healtRegen * Time.deltaTime); 
 		}
 		// Clamps health to 200 after regen overshoots.
